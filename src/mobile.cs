@@ -623,9 +623,28 @@ namespace EVVIRIA
         }
 
         //按归属地统计
-        public void ExportArea()
+        public Dictionary<string, int> ExportArea(List<SqlHelper.Area> listArea)
         {
+            // Counts the numbers per "province city" of their 7-digit segment; a number whose
+            // segment is not in listArea is not counted.
+            Dictionary<ulong, string> areas = new Dictionary<ulong, string>();
+            foreach (var area in listArea)
+            {
+                areas[area.hd] = area.sheng + " " + area.shi;
+            }
 
+            Dictionary<string, int> counts = new Dictionary<string, int>();
+            string name;
+            int n;
+            foreach (var item in this.mobiles)
+            {
+                if (areas.TryGetValue(item / 10000, out name))
+                {
+                    counts.TryGetValue(name, out n);
+                    counts[name] = n + 1;
+                }
+            }
+            return counts;
         }
 
         //按运营级统计
