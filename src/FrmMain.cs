@@ -59,10 +59,18 @@ namespace EVVIRIA
 
         private void ShowMobiles()
         {
-            this.txtMobiles1.Text = string.Join(Environment.NewLine, mobile1.mobiles);
-            this.txtMobiles2.Text = string.Join(Environment.NewLine, mobile2.mobiles);
+            this.lvMobiles1.VirtualListSize = mobile1.mobiles.Count;
+            this.lvMobiles2.VirtualListSize = mobile2.mobiles.Count;
+            this.lvMobiles1.Invalidate();
+            this.lvMobiles2.Invalidate();
             this.groupBox1.Text = "号码列表（" + mobile1.mobiles.Count + "条）";
             this.groupBox2.Text = "移出的号码（" + mobile2.mobiles.Count + "条）";
+        }
+
+        private void lvMobiles_RetrieveVirtualItem(object sender, RetrieveVirtualItemEventArgs e)
+        {
+            Mobile mobile = sender == this.lvMobiles1 ? mobile1 : mobile2;
+            e.Item = new ListViewItem(mobile.mobiles[e.ItemIndex].ToString());
         }
 
         private string[] OpenFiles(string filter)
