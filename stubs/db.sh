@@ -7,7 +7,7 @@ set -e
 cd "$(dirname "$0")"
 PASSWORD=DB_PASSWORD_PLACEHOLDER
 service postgresql start >/dev/null
-su postgres -c "psql -q -v ON_ERROR_STOP=1" <<SQL
+su postgres -c "psql -h /var/run/postgresql -q -v ON_ERROR_STOP=1" <<SQL
 SELECT 'CREATE ROLE "Admin" LOGIN PASSWORD ''$PASSWORD'''
 WHERE NOT EXISTS (SELECT FROM pg_roles WHERE rolname = 'Admin') \gexec
 SELECT 'CREATE DATABASE "Admin" OWNER "Admin" ENCODING ''UTF8'' TEMPLATE template0'
