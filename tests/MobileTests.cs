@@ -30,10 +30,8 @@ namespace EVVIRIA.Tests
         [Fact]
         public void ImportStopsAtTheFreeUserCap()
         {
-            string path = Path.GetTempFileName();
-            File.WriteAllLines(path, Enumerable.Range(0, 1000001).Select(i => (13800000000L + i).ToString()));
             var mobile = new Mobile();
-            mobile.Import(path);
+            mobile.Import(TempFile(Enumerable.Range(0, 1000001).Select(i => (13800000000L + i).ToString()).ToArray()));
             Assert.Equal(1000000, mobile.mobiles.Count);
             Assert.NotEqual("", mobile.msg);
         }
