@@ -49,6 +49,12 @@ namespace EVVIRIA
                     MessageBox.Show("开始值及结束值不能为空!");
                     return;
                 }
+                // A paste skips txt_KeyPress, so the boxes may still hold other characters.
+                if (!Util.IsNum(this.txtBegin.Text) || !Util.IsNum(this.txtEnd.Text))
+                {
+                    MessageBox.Show("开始值及结束值只能是数字!");
+                    return;
+                }
             }
 
             this.Hide();
@@ -70,10 +76,9 @@ namespace EVVIRIA
             else if (this.radioOther.Checked)
             {
                 // PadRight turns a typed prefix into an 11-digit value: "138" becomes 13800000000.
-                // The end box is padded the same way, so "139" stops at 13900000000, not at
-                // 13999999999.
+                // The end box is padded with nines, so "139" stops at 13999999999.
                 ulong begin = ulong.Parse(this.txtBegin.Text.PadRight(11, '0'));
-                ulong end = ulong.Parse(this.txtEnd.Text.PadRight(11, '0'));
+                ulong end = ulong.Parse(this.txtEnd.Text.PadRight(11, '9'));
                 pFrmMain.MoveData3(begin, end, this.direction);
             }
 

@@ -40,6 +40,15 @@ namespace EVVIRIA.Tests
                 frm.MoveData3(13812348888, 13900000000, 2);
                 Assert.Equal(new ulong[] { 19912345678, 13812348888 }, frm.mobile1.mobiles);
                 Assert.Equal(new ulong[] { 13800138000, 18612345678 }, frm.mobile2.mobiles);
+                using (var move = new FrmMove3())
+                {
+                    move.Show(frm);
+                    ((RadioButton)move.Controls.Find("radioOther", true)[0]).Checked = true;
+                    move.Controls.Find("txtBegin", true)[0].Text = "138";
+                    move.Controls.Find("txtEnd", true)[0].Text = "138";
+                    ((Button)move.Controls.Find("btnEnter", true)[0]).PerformClick();
+                }
+                Assert.Equal(new ulong[] { 19912345678 }, frm.mobile1.mobiles);
             }
         }
 
