@@ -101,6 +101,7 @@ namespace EVVIRIA
                     }
 
                     objReader.Close();
+                    blnExecute = true;
                 }
             }
             return blnExecute;
@@ -379,7 +380,7 @@ namespace EVVIRIA
                         }
                     }
 
-                    if (listFilter.Count > 0)
+                    if (listFilter.Count > 0 && this.mobiles.Count > 0)
                     {
                         //用过滤集过滤
                         //排序
@@ -471,7 +472,7 @@ namespace EVVIRIA
                     }
                 }
 
-                if (listFilter.Count > 0)
+                if (listFilter.Count > 0 && this.mobiles.Count > 0)
                 {
                     //用过滤集过滤
                     //排序
@@ -606,13 +607,13 @@ namespace EVVIRIA
         }
 
         //获取指定号段下的号码
-        public void GetMobilesByHd(List<ulong> list, ulong hd)
+        public List<ulong> GetMobilesByHd(List<ulong> list, ulong hd)
         {
             string sHd = "";
 
             sHd = hd.ToString().Substring(0, 7);
 
-            list.FindAll(a => a.ToString().Substring(0, 7) == sHd);
+            return list.FindAll(a => a.ToString().Substring(0, 7) == sHd);
         }
 
 

@@ -44,6 +44,7 @@ namespace EVVIRIA.Tests
             Assert.Equal(10000, mobile.mobiles.Count);
             Assert.Equal(13800130000UL, mobile.mobiles.First());
             Assert.Equal(13800139999UL, mobile.mobiles.Last());
+            Assert.Equal(10000, mobile.GetMobilesByHd(mobile.mobiles.Concat(new ulong[] { 13800140000 }).ToList(), 1380013).Count);
         }
 
         [Fact]
@@ -76,6 +77,10 @@ namespace EVVIRIA.Tests
             mobile.mobiles.AddRange(new ulong[] { 13900000003, 13900000001, 13900000002, 13900000001 });
             mobile.Filter3(new[] { TempFile("13900000001", "13800000000"), "missing.txt", TempFile("13900000003", "x") });
             Assert.Equal(new ulong[] { 13900000001, 13900000002 }, mobile.mobiles);
+            var empty = new Mobile();
+            empty.Filter3(TempFile("13900000001"));
+            empty.Filter3(new[] { TempFile("13900000001") });
+            Assert.Empty(empty.mobiles);
         }
 
         [Fact]
