@@ -69,9 +69,9 @@ namespace EVVIRIA
             {
                 try
                 {
-                    // Only a lowercase "xlsx" extension selects the ACE provider; any other
-                    // extension, including "XLSX", falls to Jet.
-                    if (Path.GetExtension(excelFileName).TrimStart('.') == "xlsx")
+                    // An "xlsx" extension, in any case, selects the ACE provider; any other falls
+                    // to Jet.
+                    if (Path.GetExtension(excelFileName).TrimStart('.').ToLower() == "xlsx")
                     {
                         strConn = "Provider=Microsoft.Ace.OleDb.12.0;" + "data source=" + excelFileName + ";Extended Properties=\"Excel 12.0; HDR=NO; IMEX=1\"";
                     }

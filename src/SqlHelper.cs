@@ -92,6 +92,7 @@ namespace EVVIRIA
             // Set false first so that a throw from ulong.Parse on a non-numeric hd leaves it
             // false.
             this.Success = false;
+            this.Err = null;
             var dt = ExecReturnDataTable("select hd,sheng,shi from evviria_hd");
             // Reloading replaces the list rather than appending to it.
             this.ListArea.Clear();
@@ -103,7 +104,7 @@ namespace EVVIRIA
                     dt.Rows[i][2].ToString()
                     ));
             }
-            this.Success = true;
+            this.Success = string.IsNullOrEmpty(this.Err);
         }
 
         /// <summary>

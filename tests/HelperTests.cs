@@ -21,6 +21,11 @@ namespace EVVIRIA.Tests
             Assert.Equal(2, counts.Count);
             Assert.Equal(2, counts["广东 广州"]);
             Assert.Equal(2, counts["浙江 杭州"]);
+
+            sqlHelper = new SqlHelper();
+            sqlHelper.Conn.ConnectionString = "Driver={No Such Driver}";
+            sqlHelper.FillListArea();
+            Assert.False(sqlHelper.Success);
         }
 
         [Fact]
@@ -29,6 +34,9 @@ namespace EVVIRIA.Tests
             string expected = "13800138000\r\na\r\n13900139000\r\n\r\n".Replace("\r\n", System.Environment.NewLine);
             Assert.Equal(expected, ExcelHelper.QueryExcelToOdbc(Path.GetFullPath("data/numbers.xlsx")));
             Assert.Equal(expected, ExcelHelper.QueryExcelToOdbc(Path.GetFullPath("data/numbers.xls")));
+            string upper = Path.ChangeExtension(MobileTests.TempFile(), ".XLSX");
+            File.Copy(Path.GetFullPath("data/numbers.xlsx"), upper);
+            Assert.Equal(expected, ExcelHelper.QueryExcelToOdbc(upper));
         }
 
         [Fact]
