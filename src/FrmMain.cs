@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -52,8 +53,13 @@ namespace EVVIRIA
         {
             Mobile from = direction == 1 ? mobile1 : mobile2;
             Mobile to = direction == 1 ? mobile2 : mobile1;
-            to.mobiles.AddRange(from.mobiles.FindAll(match));
-            from.mobiles.RemoveAll(match);
+            // One pass, so that each number is tested once.
+            List<ulong> keep = new List<ulong>();
+            foreach (ulong number in from.mobiles)
+            {
+                (match(number) ? to.mobiles : keep).Add(number);
+            }
+            from.mobiles = keep;
             ShowMobiles();
         }
 
