@@ -11,7 +11,7 @@ namespace EVVIRIA
     public class FrmFiles : Form
     {
         private Button btnAdd;
-        private Button btnBinji;
+        private Button btnIntersect;
         private Button btnChaji;
         private Button btnDel;
         private Button btnMerge;
@@ -49,7 +49,7 @@ namespace EVVIRIA
         /// Keeps only numbers found in every listed file; with no files listed, nothing is written
         /// and no message is shown.
         /// </summary>
-        private void btnBinji_Click(object sender, EventArgs e)
+        private void btnIntersect_Click(object sender, EventArgs e)
         {
             string item = "";
             List<ulong> allNumbers = new List<ulong>();
@@ -58,8 +58,7 @@ namespace EVVIRIA
             {
                 foreach (string filePath in this.listBoxFile.Items)
                 {
-                    item = (string)filePath;
-                    mobile.Import(item);
+                    mobile.Import(filePath);
                     mobile.Distinct();
                     allNumbers.AddRange(mobile.mobiles);
                     // The same Mobile is reused for every file, so its list is cleared after
@@ -71,10 +70,10 @@ namespace EVVIRIA
                     // Groups all copied entries by number and keeps a number when its count equals
                     // the file count, e.g. with 3 files a number needs 3 entries. A file listed
                     // twice counts twice.
-                    List<d<ulong>> commonNumbers = (from g in (from a in allNumbers
-                                                               group a by a) where g.Count<ulong>() == this.listBoxFile.Items.Count
-                                                    select g into x
-                                                    select new d<ulong>(x.Key)).ToList<d<ulong>>();
+                    List<ulong> commonNumbers = (from a in allNumbers
+                                                 group a by a into g
+                                                 where g.Count() == this.listBoxFile.Items.Count
+                                                 select g.Key).ToList();
                     // The count goes into the file name, e.g. 25 kept numbers give "共有号码-25条.txt".
                     item = this.txtPath.Text + "//共有号码-" + commonNumbers.Count + "条.txt";
                     FileInfo info = new FileInfo(item);
@@ -87,7 +86,7 @@ namespace EVVIRIA
                     {
                         for (int i = 0; i < commonNumbers.Count; i++)
                         {
-                            writer.WriteLine(commonNumbers[i].value);
+                            writer.WriteLine(commonNumbers[i]);
                         }
                     }
 
@@ -119,8 +118,7 @@ namespace EVVIRIA
                 // the name's count is its size at save time.
                 foreach (string item in this.listBoxFile.Items)
                 {
-                    path = item;
-                    mobile.Import(path);
+                    mobile.Import(item);
                 }
 
                 try
@@ -138,13 +136,11 @@ namespace EVVIRIA
 
         private void btnSetPath_Click(object sender, EventArgs e)
         {
-            string str = "";
             FolderBrowserDialog dialog = new FolderBrowserDialog();
             dialog.RootFolder = Environment.SpecialFolder.MyComputer;
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                str = dialog.SelectedPath;
-                this.txtPath.Text = str;
+                this.txtPath.Text = dialog.SelectedPath;
             }
         }
 
@@ -173,99 +169,99 @@ namespace EVVIRIA
             this.btnDel = new Button();
             this.btnAdd = new Button();
             this.btnMerge = new Button();
-            this.btnBinji = new Button();
+            this.btnIntersect = new Button();
             this.btnChaji = new Button();
             this.label1 = new Label();
             this.groupBox1.SuspendLayout();
-            base.SuspendLayout();
-            this.txtPath.Location = new Point(0x1d, 0x23);
+            this.SuspendLayout();
+            this.txtPath.Location = new Point(29, 35);
             this.txtPath.Name = "txtPath";
-            this.txtPath.Size = new Size(0x13a, 0x15);
+            this.txtPath.Size = new Size(314, 21);
             this.txtPath.TabIndex = 0;
-            this.btnSetPath.Location = new Point(0x15d, 0x21);
+            this.btnSetPath.Location = new Point(349, 33);
             this.btnSetPath.Name = "btnSetPath";
-            this.btnSetPath.Size = new Size(0x6d, 0x17);
+            this.btnSetPath.Size = new Size(109, 23);
             this.btnSetPath.TabIndex = 1;
             this.btnSetPath.Text = "设定保存路径";
             this.btnSetPath.UseVisualStyleBackColor = true;
             this.btnSetPath.Click += new EventHandler(this.btnSetPath_Click);
             this.listBoxFile.FormattingEnabled = true;
             this.listBoxFile.ItemHeight = 12;
-            this.listBoxFile.Location = new Point(0x12, 0x41);
+            this.listBoxFile.Location = new Point(18, 65);
             this.listBoxFile.Name = "listBoxFile";
-            this.listBoxFile.Size = new Size(0x18b, 0x88);
+            this.listBoxFile.Size = new Size(395, 136);
             this.listBoxFile.TabIndex = 5;
             this.groupBox1.Controls.Add(this.btnDel);
             this.groupBox1.Controls.Add(this.btnAdd);
             this.groupBox1.Controls.Add(this.listBoxFile);
-            this.groupBox1.Location = new Point(0x1d, 0x3e);
+            this.groupBox1.Location = new Point(29, 62);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new Size(0x1ad, 0xdc);
+            this.groupBox1.Size = new Size(429, 220);
             this.groupBox1.TabIndex = 3;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "文件列表";
-            this.btnDel.Location = new Point(0x77, 0x1f);
+            this.btnDel.Location = new Point(119, 31);
             this.btnDel.Name = "btnDel";
-            this.btnDel.Size = new Size(0x4b, 0x17);
+            this.btnDel.Size = new Size(75, 23);
             this.btnDel.TabIndex = 4;
             this.btnDel.Text = "删除文件";
             this.btnDel.UseVisualStyleBackColor = true;
             this.btnDel.Click += new EventHandler(this.btnDel_Click);
-            this.btnAdd.Location = new Point(20, 0x1f);
+            this.btnAdd.Location = new Point(20, 31);
             this.btnAdd.Name = "btnAdd";
-            this.btnAdd.Size = new Size(0x4b, 0x17);
+            this.btnAdd.Size = new Size(75, 23);
             this.btnAdd.TabIndex = 3;
             this.btnAdd.Text = "加入文件";
             this.btnAdd.UseVisualStyleBackColor = true;
             this.btnAdd.Click += new EventHandler(this.btnAdd_Click);
-            this.btnMerge.Location = new Point(0x3b, 0x12a);
+            this.btnMerge.Location = new Point(59, 298);
             this.btnMerge.Name = "btnMerge";
-            this.btnMerge.Size = new Size(0x68, 0x17);
+            this.btnMerge.Size = new Size(104, 23);
             this.btnMerge.TabIndex = 6;
             this.btnMerge.Text = "合并文件";
             this.btnMerge.UseVisualStyleBackColor = true;
             this.btnMerge.Click += new EventHandler(this.btnMerge_Click);
-            this.btnBinji.Location = new Point(0xb5, 0x12a);
-            this.btnBinji.Name = "btnBinji";
-            this.btnBinji.Size = new Size(0x68, 0x17);
-            this.btnBinji.TabIndex = 7;
-            this.btnBinji.Text = "提取共有号码";
-            this.btnBinji.UseVisualStyleBackColor = true;
-            this.btnBinji.Click += new EventHandler(this.btnBinji_Click);
-            this.btnChaji.Location = new Point(0x132, 0x12a);
+            this.btnIntersect.Location = new Point(181, 298);
+            this.btnIntersect.Name = "btnIntersect";
+            this.btnIntersect.Size = new Size(104, 23);
+            this.btnIntersect.TabIndex = 7;
+            this.btnIntersect.Text = "提取共有号码";
+            this.btnIntersect.UseVisualStyleBackColor = true;
+            this.btnIntersect.Click += new EventHandler(this.btnIntersect_Click);
+            this.btnChaji.Location = new Point(306, 298);
             this.btnChaji.Name = "btnChaji";
-            this.btnChaji.Size = new Size(0x85, 0x17);
+            this.btnChaji.Size = new Size(133, 23);
             this.btnChaji.TabIndex = 8;
             this.btnChaji.Text = "去除共有号码分别导出";
             this.btnChaji.UseVisualStyleBackColor = true;
             this.btnChaji.Visible = false;
             this.label1.AutoSize = true;
-            this.label1.Location = new Point(0x1d, 13);
+            this.label1.Location = new Point(29, 13);
             this.label1.Name = "label1";
-            this.label1.Size = new Size(0x71, 12);
+            this.label1.Size = new Size(113, 12);
             this.label1.TabIndex = 9;
             this.label1.Text = "(默认保存在桌面上)";
-            base.AutoScaleDimensions = new SizeF(6f, 12f);
-            base.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(480, 0x14f);
-            base.Controls.Add(this.label1);
-            base.Controls.Add(this.btnChaji);
-            base.Controls.Add(this.btnBinji);
-            base.Controls.Add(this.btnMerge);
-            base.Controls.Add(this.groupBox1);
-            base.Controls.Add(this.btnSetPath);
-            base.Controls.Add(this.txtPath);
-            base.Icon = (Icon)resources.GetObject("$this.Icon");
-            base.MaximizeBox = false;
-            base.MinimizeBox = false;
-            base.Name = "FrmFiles";
-            base.ShowInTaskbar = false;
-            base.StartPosition = FormStartPosition.CenterScreen;
+            this.AutoScaleDimensions = new SizeF(6f, 12f);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(480, 335);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.btnChaji);
+            this.Controls.Add(this.btnIntersect);
+            this.Controls.Add(this.btnMerge);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.btnSetPath);
+            this.Controls.Add(this.txtPath);
+            this.Icon = (Icon)resources.GetObject("$this.Icon");
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "FrmFiles";
+            this.ShowInTaskbar = false;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "文件处理";
-            base.Load += new EventHandler(this.FrmFiles_Load);
+            this.Load += new EventHandler(this.FrmFiles_Load);
             this.groupBox1.ResumeLayout(false);
-            base.ResumeLayout(false);
-            base.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
     }
 }
