@@ -13,7 +13,7 @@ namespace EVVIRIA
             InitializeComponent();
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             this.Close();
         }
@@ -42,7 +42,7 @@ namespace EVVIRIA
             // Owner must be the FrmMain that opened this dialog; the cast throws otherwise.
             FrmMain pFrmMain = (FrmMain)this.Owner;
 
-            if (this.radioOther.Checked && this.radioOther.Checked)
+            if (this.radioOther.Checked)
             {
                 if (string.IsNullOrEmpty(this.txtBegin.Text) || string.IsNullOrEmpty(this.txtEnd.Text))
                 {
@@ -87,10 +87,8 @@ namespace EVVIRIA
 
         private void txt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            TextBox txt = (TextBox)sender;
-
-            // Key 8 is backspace; every other non-digit key is swallowed.
-            if (e.KeyChar != 8 && !char.IsDigit(e.KeyChar))
+            // Backspace passes; every other non-digit key is swallowed.
+            if (e.KeyChar != (char)Keys.Back && !char.IsDigit(e.KeyChar))
             {
                 e.Handled = true;
             }
