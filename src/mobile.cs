@@ -182,7 +182,7 @@ namespace EVVIRIA
                 // list in place. Both give the same order for ulong values.
                 this.mobiles = this.mobiles.OrderBy(a => a).ToList();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show("排序时出现错误，请先清除非手机号码再进行排序");
             }
@@ -893,7 +893,7 @@ namespace EVVIRIA
         public bool CompriseAAAA(char[] arr)
         {
             bool blnExecute = false;
-            if ((arr[6] != arr[7]) && (arr[7] == arr[8]) && (arr[8] == arr[9]) && (arr[8] == arr[9]) && (arr[9] == arr[10]))
+            if ((arr[6] != arr[7]) && (arr[7] == arr[8]) && (arr[8] == arr[9]) && (arr[9] == arr[10]))
             {
                 blnExecute = true;
             }
@@ -904,7 +904,7 @@ namespace EVVIRIA
         public bool CompriseAAAAA(char[] arr)
         {
             bool blnExecute = false;
-            if ((arr[5] != arr[6]) && (arr[6] == arr[7]) && (arr[7] == arr[8]) && (arr[8] == arr[9]) && (arr[8] == arr[9]) && (arr[9] == arr[10]))
+            if ((arr[5] != arr[6]) && (arr[6] == arr[7]) && (arr[7] == arr[8]) && (arr[8] == arr[9]) && (arr[9] == arr[10]))
             {
                 blnExecute = true;
             }
@@ -915,7 +915,7 @@ namespace EVVIRIA
         public bool CompriseAAAAAA(char[] arr)
         {
             bool blnExecute = false;
-            if ((arr[4] != arr[5]) && (arr[5] == arr[6]) && (arr[6] == arr[7]) && (arr[7] == arr[8]) && (arr[8] == arr[9]) && (arr[8] == arr[9]) && (arr[9] == arr[10]))
+            if ((arr[4] != arr[5]) && (arr[5] == arr[6]) && (arr[6] == arr[7]) && (arr[7] == arr[8]) && (arr[8] == arr[9]) && (arr[9] == arr[10]))
             {
                 blnExecute = true;
             }
