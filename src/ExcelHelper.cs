@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using System.Text;
-using System.Data.Odbc;
 using System.IO;
 
 namespace EVVIRIA
@@ -15,7 +14,7 @@ namespace EVVIRIA
     {
         public static string strConn = "";
 
-        public static string QueryExcelToOdbc(string filePath)
+        public static string QueryExcelToText(string filePath)
         {
             OleDbCommand command = new OleDbCommand();
             OleDbDataReader dataReader;
@@ -41,7 +40,7 @@ namespace EVVIRIA
                         {
                             // Each cell goes on its own line, row by row, left to right; a DBNull
                             // cell yields an empty line.
-                            result= result.AppendLine(dataReader[i].ToString());  
+                            result.AppendLine(dataReader[i].ToString());  
                         }
                     } 
                     // 关掉数据读取器
@@ -90,9 +89,9 @@ namespace EVVIRIA
                     }
  
                 }
-                catch (System.Exception ex)
+                catch
                 {
-                    string _strOleDBConn = ex.Message;
+                    // A workbook the provider cannot open leaves the name null.
                 }
             }
             return strResult;

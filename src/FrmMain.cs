@@ -143,7 +143,7 @@ namespace EVVIRIA
             foreach (string filename in OpenFiles("Excel文件|*.xls;*.xlsx"))
             {
                 // The workbook's text holds one cell a line, so it imports like a text file.
-                string text = ExcelHelper.QueryExcelToOdbc(filename);
+                string text = ExcelHelper.QueryExcelToText(filename);
                 string temp = Path.GetTempFileName();
                 File.WriteAllText(temp, text);
                 bool more = Import(temp);

@@ -32,17 +32,17 @@ namespace EVVIRIA.Tests
         public void ExcelWorkbooksGiveOneCellALine()
         {
             string expected = "13800138000\r\na\r\n13900139000\r\n\r\n".Replace("\r\n", System.Environment.NewLine);
-            Assert.Equal(expected, ExcelHelper.QueryExcelToOdbc(Path.GetFullPath("data/numbers.xlsx")));
-            Assert.Equal(expected, ExcelHelper.QueryExcelToOdbc(Path.GetFullPath("data/numbers.xls")));
+            Assert.Equal(expected, ExcelHelper.QueryExcelToText(Path.GetFullPath("data/numbers.xlsx")));
+            Assert.Equal(expected, ExcelHelper.QueryExcelToText(Path.GetFullPath("data/numbers.xls")));
             string upper = Path.ChangeExtension(MobileTests.TempFile(), ".XLSX");
             File.Copy(Path.GetFullPath("data/numbers.xlsx"), upper);
-            Assert.Equal(expected, ExcelHelper.QueryExcelToOdbc(upper));
+            Assert.Equal(expected, ExcelHelper.QueryExcelToText(upper));
         }
 
         [Fact]
         public void ExcelHelperGivesItsNoticeForAFileThatIsNoWorkbook()
         {
-            Assert.Equal("本电脑未安装excel数据连接组件", ExcelHelper.QueryExcelToOdbc(MobileTests.TempFile("13800138000")));
+            Assert.Equal("本电脑未安装excel数据连接组件", ExcelHelper.QueryExcelToText(MobileTests.TempFile("13800138000")));
         }
     }
 }
