@@ -32,12 +32,12 @@ namespace EVVIRIA
             string phone = "";
 
             var strlist = new List<string>();
-            string selfList1 = "133,153,180,181,189";
-            string selfList2 = "130,131,132,145,155,156,185,186";
-            string selfList3 = "134,135,136,137,138,139,147,150,151,152,157,158,159,182,183,184,187,188";
-            strlist.AddRange(selfList1.Split(','));
-            strlist.AddRange(selfList2.Split(','));
-            strlist.AddRange(selfList3.Split(','));
+            string dxList = "133,153,180,181,189";
+            string ltList = "130,131,132,145,155,156,185,186";
+            string ydList = "134,135,136,137,138,139,147,150,151,152,157,158,159,182,183,184,187,188";
+            strlist.AddRange(dxList.Split(','));
+            strlist.AddRange(ltList.Split(','));
+            strlist.AddRange(ydList.Split(','));
             // The input must be 11 characters that parse as a long. A leading sign passes this
             // check but fails the prefix check.
             if (string.IsNullOrEmpty(s) || s.Length != 11 || !long.TryParse(s, out l))
