@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Odbc;
 using System.Text;
-using System.Windows.Forms;
 
 namespace EVVIRIA
 {
