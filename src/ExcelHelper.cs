@@ -14,6 +14,9 @@ namespace EVVIRIA
     {
         public static string strConn = "";
 
+        /// <summary>Appended to the text when the workbook cannot be read.</summary>
+        public const string NoDriverNotice = "本电脑未安装excel数据连接组件";
+
         public static string QueryExcelToText(string filePath)
         {
             OleDbCommand command = new OleDbCommand();
@@ -51,7 +54,7 @@ namespace EVVIRIA
             { 
                 // Any failure, including a missing driver or a null sheet name, appends this
                 // notice after whatever lines were already read.
-                result.Append("本电脑未安装excel数据连接组件");
+                result.Append(NoDriverNotice);
             }  
             return result.ToString();
         }

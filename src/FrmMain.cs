@@ -139,7 +139,6 @@ namespace EVVIRIA
 
         private void menuImportExcel_Click(object sender, EventArgs e)
         {
-            const string notice = "本电脑未安装excel数据连接组件";
             foreach (string filename in OpenFiles("Excel文件|*.xls;*.xlsx"))
             {
                 // The workbook's text holds one cell a line, so it imports like a text file.
@@ -148,9 +147,9 @@ namespace EVVIRIA
                 File.WriteAllText(temp, text);
                 bool more = Import(temp);
                 File.Delete(temp);
-                if (text.EndsWith(notice))
+                if (text.EndsWith(ExcelHelper.NoDriverNotice))
                 {
-                    MessageBox.Show(notice);
+                    MessageBox.Show(ExcelHelper.NoDriverNotice);
                 }
                 if (!more)
                 {
